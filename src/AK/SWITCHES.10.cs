@@ -146,7 +146,7 @@ public partial class SWITCHES : Il2CppSystem.Object
 				NativeFieldInfoPtr_EXPLORATION_PAD_007 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, "EXPLORATION_PAD_007");
 				// The token selects the native parameterless constructor of this SWITCH type; each
 				// SWITCH type uses its own token.
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, 100665588u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, 100665588);
 			}
 		}
 
@@ -205,7 +205,7 @@ public partial class SWITCHES : Il2CppSystem.Object
 			NativeFieldInfoPtr_GROUP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_BASS>.NativeClassPtr, "GROUP");
 			// The constructor is bound by metadata token rather than by name, so the token must
 			// match the native class metadata.
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_BASS>.NativeClassPtr, 100665432u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_BASS>.NativeClassPtr, 100665432);
 		}
 	}
 
@@ -337,7 +337,7 @@ public partial class SWITCHES : Il2CppSystem.Object
 				NativeFieldInfoPtr_EXPLORATION_CHORD_005 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, "EXPLORATION_CHORD_005");
 				NativeFieldInfoPtr_EXPLORATION_CHORD_006 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, "EXPLORATION_CHORD_006");
 				NativeFieldInfoPtr_EXPLORATION_CHORD_007 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, "EXPLORATION_CHORD_007");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, 100665590u);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SWITCH>.NativeClassPtr, 100665590);
 			}
 		}
 
@@ -384,7 +384,7 @@ public partial class SWITCHES : Il2CppSystem.Object
 			Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_CHORD>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SWITCHES>.NativeClassPtr, "RANDOMIZER_EXPLORATION_CHORD");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_CHORD>.NativeClassPtr);
 			NativeFieldInfoPtr_GROUP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_CHORD>.NativeClassPtr, "GROUP");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_CHORD>.NativeClassPtr, 100665434u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_CHORD>.NativeClassPtr, 100665434);
 		}
 	}
 
@@ -458,7 +458,7 @@ public partial class SWITCHES : Il2CppSystem.Object
 			Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SWITCHES>.NativeClassPtr, "RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A>.NativeClassPtr);
 			NativeFieldInfoPtr_GROUP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A>.NativeClassPtr, "GROUP");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A>.NativeClassPtr, 100665436u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RANDOMIZER_EXPLORATION_SFX_SYSTEM_PAD_LAYER_A>.NativeClassPtr, 100665436);
 		}
 	}
 }

@@ -4,6 +4,10 @@ namespace AK
     {
         public partial class COMBAT_REGULAR_OR_HIDDEN : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_GROUP;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(2365)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 12003, RefRangeEnd = 14368, XrefRangeStart = 12003, XrefRangeEnd = 14368, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe COMBAT_REGULAR_OR_HIDDEN() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<COMBAT_REGULAR_OR_HIDDEN>.NativeClassPtr))

@@ -6,13 +6,33 @@ namespace AK
         {
             public partial class SWITCH : Il2CppSystem.Object
             {
-                /// <summary>
-                /// Wraps an existing native object at the given pointer without creating or
-                /// initializing anything on the native side.
-                /// </summary>
-                public SWITCH(nint pointer) : base(pointer)
-                {
-                }
+                private static readonly System.IntPtr NativeFieldInfoPtr_A;
+                private static readonly System.IntPtr NativeFieldInfoPtr_B;
+                private static readonly System.IntPtr NativeFieldInfoPtr_C;
+                private static readonly System.IntPtr NativeFieldInfoPtr_D;
+                private static readonly System.IntPtr NativeFieldInfoPtr_E;
+                private static readonly System.IntPtr NativeFieldInfoPtr_F;
+                private static readonly System.IntPtr NativeFieldInfoPtr_G;
+                private static readonly System.IntPtr NativeFieldInfoPtr_H;
+                private static readonly System.IntPtr NativeFieldInfoPtr_I;
+                private static readonly System.IntPtr NativeFieldInfoPtr_J;
+                private static readonly System.IntPtr NativeFieldInfoPtr_K;
+                private static readonly System.IntPtr NativeFieldInfoPtr_L;
+                private static readonly System.IntPtr NativeFieldInfoPtr_M;
+                private static readonly System.IntPtr NativeFieldInfoPtr_N;
+                private static readonly System.IntPtr NativeFieldInfoPtr_O;
+                private static readonly System.IntPtr NativeFieldInfoPtr_P;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Q;
+                private static readonly System.IntPtr NativeFieldInfoPtr_R;
+                private static readonly System.IntPtr NativeFieldInfoPtr_S;
+                private static readonly System.IntPtr NativeFieldInfoPtr_T;
+                private static readonly System.IntPtr NativeFieldInfoPtr_U;
+                private static readonly System.IntPtr NativeFieldInfoPtr_V;
+                private static readonly System.IntPtr NativeFieldInfoPtr_W;
+                private static readonly System.IntPtr NativeFieldInfoPtr_X;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Y;
+                private static readonly System.IntPtr NativeFieldInfoPtr_Z;
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
                 /// <summary>
                 /// Each getter reads the live native static field on every access, with no cached
                 /// copy. The first access triggers the static constructor, which does the native

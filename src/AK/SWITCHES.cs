@@ -467,5 +467,9 @@ public partial class SWITCHES : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_GROUP;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		public BREATHING_MOOD(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

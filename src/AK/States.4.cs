@@ -1,4 +1,5 @@
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 
 namespace AK
 {

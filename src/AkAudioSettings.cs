@@ -1,0 +1,18 @@
+using System;
+using Il2CppInterop.Runtime;
+
+/// <summary>
+/// Managed wrapper over the native AkAudioSettings.
+/// </summary>
+public class AkAudioSettings : Il2CppSystem.Object
+{
+	static AkAudioSettings()
+	{
+		Il2CppClassPointerStore<AkAudioSettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Ralbetro-ASM.dll", "", "AkAudioSettings");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AkAudioSettings>.NativeClassPtr);
+	}
+
+	public AkAudioSettings(IntPtr pointer) : base(pointer)
+	{
+	}
+}
