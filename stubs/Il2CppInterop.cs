@@ -148,7 +148,7 @@ namespace Il2CppInterop.Runtime
 
 		internal static IntPtr Allocate(IntPtr klass, int size)
 		{
-			IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, ObjectSize));
+			IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 			*(IntPtr*)obj = klass;
 			return obj;
 		}
