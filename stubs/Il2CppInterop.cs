@@ -146,7 +146,7 @@ namespace Il2CppInterop.Runtime
 		{
 		}
 
-		internal static IntPtr Allocate(IntPtr klass, int size)
+		private static IntPtr Allocate(IntPtr klass, int size)
 		{
 			IntPtr obj = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 			*(IntPtr*)obj = klass;

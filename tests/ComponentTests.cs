@@ -39,7 +39,7 @@ public unsafe class ComponentTests
 	{
 		AkMemBankLoader loader = new AkMemBankLoader();
 		loader.isLocalizedBank = true;
-		loader.ms_pInMemoryBankPtr = (IntPtr)0x123456789AB;
+		loader.ms_pInMemoryBankPtr = (IntPtr)0x12345678;
 		loader.ms_bankID = uint.MaxValue;
 		loader.ms_pinnedArray = new GCHandle { handle = (IntPtr)0x5151 };
 		AkGameObjPositionData data = new AkGameObjPositionData();
@@ -55,7 +55,7 @@ public unsafe class ComponentTests
 		positions.m_Count = 3;
 
 		Assert.True(loader.isLocalizedBank);
-		Assert.Equal((IntPtr)0x123456789AB, loader.ms_pInMemoryBankPtr);
+		Assert.Equal((IntPtr)0x12345678, loader.ms_pInMemoryBankPtr);
 		Assert.Equal(uint.MaxValue, loader.ms_bankID);
 		Assert.Equal((IntPtr)0x5151, loader.ms_pinnedArray.handle);
 		Assert.Equal(new Vector3(1, 2, 3), data.position);

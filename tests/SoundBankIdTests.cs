@@ -20,7 +20,7 @@ public class SoundBankIdTests
 	private static IntPtr NativeClass(Type type)
 	{
 		return type.DeclaringType == null
-			? IL2CPP.GetIl2CppClass("Ralbetro-ASM.dll", type.Namespace, type.Name)
+			? Native.Class(type.Namespace, type.Name)
 			: IL2CPP.GetIl2CppNestedType(NativeClass(type.DeclaringType), type.Name);
 	}
 
