@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Text;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppStandIn;
 

@@ -12,18 +12,13 @@ public unsafe class ComponentTests
 {
 	private static readonly IntPtr Loader = Native.Class("", "AkMemBankLoader");
 
-	private static IntPtr FieldAddress(IntPtr instance, IntPtr klass, string field)
-	{
-		return instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field));
-	}
-
 	[Fact]
 	public void AComponentsNativeMethodWorksOnTheFieldsTheCallerWrote()
 	{
 		Host.SetBody(Native.Method("", "AkMemBankLoader", 100665174), (instance, args) =>
 		{
-			string name = IL2CPP.Il2CppStringToManaged(*(IntPtr*)FieldAddress(instance, Loader, "bankName"));
-			*(uint*)FieldAddress(instance, Loader, "ms_bankID") = (uint)name.Length;
+			string name = IL2CPP.Il2CppStringToManaged(*(IntPtr*)Native.FieldAddress(instance, Loader, "bankName"));
+			*(uint*)Native.FieldAddress(instance, Loader, "ms_bankID") = (uint)name.Length;
 			return IntPtr.Zero;
 		});
 		AkMemBankLoader loader = new AkMemBankLoader();

@@ -15,6 +15,12 @@ internal static class Native
 		return IL2CPP.GetIl2CppClass("Ralbetro-ASM.dll", ns, name);
 	}
 
+	/// <summary>The address of an instance field inside a native object, as the host reaches it.</summary>
+	public static IntPtr FieldAddress(IntPtr instance, IntPtr klass, string field)
+	{
+		return instance + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(klass, field));
+	}
+
 	public static IntPtr Method(string ns, string className, int token)
 	{
 		return IL2CPP.GetIl2CppMethodByToken(Class(ns, className), token);

@@ -11,11 +11,9 @@ namespace Ralbetro.Tests;
 
 public unsafe class SoundObjectTests
 {
-	private static readonly IntPtr IdField = IL2CPP.GetIl2CppField(Native.Class("NORNERIO.Ralbetro", "BaseType"), "ID");
-
 	private static int NativeId(IntPtr instance)
 	{
-		return *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(IdField));
+		return *(int*)Native.FieldAddress(instance, Native.Class("NORNERIO.Ralbetro", "BaseType"), "ID");
 	}
 
 	[Fact]
